@@ -19,7 +19,7 @@ public class PrefsManager :MonoBehaviour{
 	}
     //***********  下面就是一些不同的变量获取
 	public void setHighScore(int level) {
-		PlayerPrefs.SetInt(GAME_HIGH_SCORE,0);
+		PlayerPrefs.SetInt(GAME_HIGH_SCORE,level);
 	}
 	public int getHighScore() {
 		int retreivedValue = (int)PlayerPrefs.GetInt(GAME_HIGH_SCORE);

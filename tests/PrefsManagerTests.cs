@@ -14,6 +14,13 @@ public class PrefsManagerTests
     }
 
     [Fact]
+    public void HighScoreReadsBackTheSavedOne()
+    {
+        PrefsManager.Instance().setHighScore(120);
+        Assert.Equal(120, PrefsManager.Instance().getHighScore());
+    }
+
+    [Fact]
     public void AdTypeReadsZeroUntilSaved()
     {
         Assert.Equal(0, PrefsManager.Instance().getAdType());
