@@ -22,8 +22,7 @@ public class PrefsManager :MonoBehaviour{
 		PlayerPrefs.SetInt(GAME_HIGH_SCORE,level);
 	}
 	public int getHighScore() {
-		int retreivedValue = (int)PlayerPrefs.GetInt(GAME_HIGH_SCORE);
-		return retreivedValue;
+		return PlayerPrefs.GetInt(GAME_HIGH_SCORE);
 	}
 
 	public void setAdType(int type) {
@@ -31,8 +30,7 @@ public class PrefsManager :MonoBehaviour{
 	}
 	public int getAdType() {
 		// Reads 0 until an ad type is saved.
-		int retreivedValue = (int)PlayerPrefs.GetInt(GAME_AD_TYPE,0);
-		return retreivedValue;
+		return PlayerPrefs.GetInt(GAME_AD_TYPE,0);
 	}
 
 	public void setCount(int count) {
@@ -40,7 +38,6 @@ public class PrefsManager :MonoBehaviour{
 	}
 	public int getCount() {
 		// Reads 1 until a count is saved.
-		int retreivedValue = (int)PlayerPrefs.GetInt(GAME_AD_COUNT,1);
-		return retreivedValue;
+		return PlayerPrefs.GetInt(GAME_AD_COUNT,1);
 	}
 }
